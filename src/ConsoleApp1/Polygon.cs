@@ -1,0 +1,109 @@
+using Vector2D;
+using System;
+
+namespace ConsoleApp1
+{
+    class Polygon
+    {
+        Vector2D.Vector2D[] A;
+
+        public Polygon(Vector2D.Vector2D[] a)
+        {
+            A = a;
+        }
+        public static Vector2D.Vector2D[] ReadVertex(int quantityVertices)
+        {
+           
+
+            // The array is sized before the count check, so a negative count throws from the
+            // allocation rather than from the check below.
+            Vector2D.Vector2D[] A = new Vector2D.Vector2D[quantityVertices];
+
+            if (quantityVertices < 3)
+            {
+                throw new System.Exception("ЭРОР");
+            }
+
+            for (int i = 0; i < quantityVertices; i++)
+            {
+                Console.Write("Введите координату X точки под номером " + (i + 1) + ": ");
+                string X;
+                string Y;
+                double x = 0, y = 0;
+                do
+                {
+                    X = Console.ReadLine();
+                    // The loop condition parses again and overwrites x and y, so the value kept is
+                    // the one from the condition, not from Parse.
+                    if (double.TryParse(X, out _))
+                    {
+                        x = double.Parse(X);
+                        Console.Write("Введите координату Y точки под номером " + (i + 1) + ": ");
+                        do
+                        {
+                            Y = Console.ReadLine();
+                            if (double.TryParse(Y, out _))
+                            {
+                                y = double.Parse(Y);
+                            }
+                            else
+                            {
+                                Console.Write("Упс, попробуйте снова: ");
+                            }
+                        } while (!double.TryParse(Y, out y));
+                    }
+                    else
+                    {
+                        Console.Write("Упс, попробуйте снова: ");
+                    }
+                } while (!double.TryParse(X, out x));
+                A[i] = new Vector2D.Vector2D(x, y);
+              }
+            for (int i = 0; i < quantityVertices; i++)
+            {
+                Console.WriteLine(A[i].X + " " + A[i].Y);
+            }
+            return A;
+        }
+
+        public static bool CheckConcavity(int quantityVertices)
+        {
+            Vector2D.Vector2D[] A = new Vector2D.Vector2D[quantityVertices];
+            
+            A = ReadVertex(quantityVertices);
+
+            bool check = true;
+
+            // The turn at vertex 1 is the reference sign; every vertex's turn is compared against
+            // it.
+            var a = A[1] - A[0];
+            var b = A[2] - A[1];
+            double crossProduct = a & b;
+
+            for (int i = 0; i < A.Length; i++)
+            {
+                // Neighbours wrap around, so the last vertex pairs with the first and every edge
+                // is checked.
+                int previousPoint = (i == 0) ? A.Length - 1 : i - 1;
+                int nextPoint = (i == A.Length - 1) ? 0 : i + 1;
+
+                var firstVector = A[i] - A[previousPoint];
+                var secondVector = A[nextPoint] - A[i];
+
+                var currentcrossProduct = firstVector & secondVector;
+
+                // Opposite signs mean the polygon turns both ways; a zero product, from collinear
+                // points, never counts as concave.
+                if (currentcrossProduct * crossProduct < 0)
+                {
+
+                    check = false;
+
+                }
+
+            }
+            // Returns true only if no turn opposed the reference.
+            return check;
+        }
+    }
+}
