@@ -32,7 +32,7 @@ namespace ConsoleApp1
                 double x = 0, y = 0;
                 do
                 {
-                    X = Console.ReadLine();
+                    X = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
                     // The loop condition parses again and overwrites x and y, so the value kept is
                     // the one from the condition, not from Parse.
                     if (double.TryParse(X, out _))
@@ -41,7 +41,7 @@ namespace ConsoleApp1
                         Console.Write("Введите координату Y точки под номером " + (i + 1) + ": ");
                         do
                         {
-                            Y = Console.ReadLine();
+                            Y = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
                             if (double.TryParse(Y, out _))
                             {
                                 y = double.Parse(Y);
@@ -75,7 +75,7 @@ namespace ConsoleApp1
             bool check = true;
 
             // The turn at vertex 1 is the reference sign; every vertex's turn is compared against
-            // it.
+            // it. While it is zero, from collinear points, the first nonzero turn takes its place.
             var a = A[1] - A[0];
             var b = A[2] - A[1];
             double crossProduct = a & b;
@@ -91,6 +91,11 @@ namespace ConsoleApp1
                 var secondVector = A[nextPoint] - A[i];
 
                 var currentcrossProduct = firstVector & secondVector;
+
+                if (crossProduct == 0)
+                {
+                    crossProduct = currentcrossProduct;
+                }
 
                 // Opposite signs mean the polygon turns both ways; a zero product, from collinear
                 // points, never counts as concave.

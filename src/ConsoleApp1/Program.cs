@@ -16,7 +16,7 @@ namespace ConsoleApp1
                 // value used.
                 do
             {
-                N = Console.ReadLine();
+                N = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
                 if (int.TryParse(N, out _))
                 {
                     numToCheck = int.Parse(N);

@@ -19,6 +19,8 @@ namespace ConsoleApp1.Tests
         {
             Assert.True(Check(4, "0\n0\n2\n0\n2\n2\n0\n2\n", new StringWriter()));
             Assert.False(Check(4, "0\n0\n4\n0\n1\n1\n0\n4\n", new StringWriter()));
+            // The first three points are collinear, so the turn at vertex 1 is zero.
+            Assert.False(Check(6, "0\n0\n1\n0\n2\n0\n2\n2\n1\n1\n0\n2\n", new StringWriter()));
         }
 
         [Fact]
