@@ -90,16 +90,16 @@ namespace ConsoleApp1
                 var firstVector = A[i] - A[previousPoint];
                 var secondVector = A[nextPoint] - A[i];
 
-                var currentcrossProduct = firstVector & secondVector;
+                var currentCrossProduct = firstVector & secondVector;
 
                 if (crossProduct == 0)
                 {
-                    crossProduct = currentcrossProduct;
+                    crossProduct = currentCrossProduct;
                 }
 
                 // Opposite signs mean the polygon turns both ways; a zero product, from collinear
                 // points, never counts as concave.
-                if (currentcrossProduct * crossProduct < 0)
+                if (currentCrossProduct * crossProduct < 0)
                 {
 
                     check = false;
