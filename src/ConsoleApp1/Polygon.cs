@@ -68,9 +68,7 @@ namespace ConsoleApp1
 
         public static bool CheckConcavity(int quantityVertices)
         {
-            Vector2D.Vector2D[] A = new Vector2D.Vector2D[quantityVertices];
-            
-            A = ReadVertex(quantityVertices);
+            Vector2D.Vector2D[] A = ReadVertex(quantityVertices);
 
             bool check = true;
 
