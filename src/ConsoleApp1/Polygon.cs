@@ -1,4 +1,3 @@
-using Vector2D;
 using System;
 
 namespace ConsoleApp1
