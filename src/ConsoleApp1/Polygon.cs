@@ -4,11 +4,11 @@ namespace ConsoleApp1
 {
     class Polygon
     {
-        Vector2D.Vector2D[] A;
+        Vector2D.Vector2D[] vertices;
 
-        public Polygon(Vector2D.Vector2D[] a)
+        public Polygon(Vector2D.Vector2D[] vertices)
         {
-            A = a;
+            this.vertices = vertices;
         }
         public static Vector2D.Vector2D[] ReadVertex(int quantityVertices)
         {
@@ -16,7 +16,7 @@ namespace ConsoleApp1
 
             // The array is sized before the count check, so a negative count throws from the
             // allocation rather than from the check below.
-            Vector2D.Vector2D[] A = new Vector2D.Vector2D[quantityVertices];
+            Vector2D.Vector2D[] vertices = new Vector2D.Vector2D[quantityVertices];
 
             if (quantityVertices < 3)
             {
@@ -56,36 +56,36 @@ namespace ConsoleApp1
                         Console.Write("Упс, попробуйте снова: ");
                     }
                 } while (!double.TryParse(X, out x));
-                A[i] = new Vector2D.Vector2D(x, y);
+                vertices[i] = new Vector2D.Vector2D(x, y);
               }
             for (int i = 0; i < quantityVertices; i++)
             {
-                Console.WriteLine(A[i].X + " " + A[i].Y);
+                Console.WriteLine(vertices[i].X + " " + vertices[i].Y);
             }
-            return A;
+            return vertices;
         }
 
         public static bool CheckConcavity(int quantityVertices)
         {
-            Vector2D.Vector2D[] A = ReadVertex(quantityVertices);
+            Vector2D.Vector2D[] vertices = ReadVertex(quantityVertices);
 
             bool check = true;
 
             // The turn at vertex 1 is the reference sign; every vertex's turn is compared against
             // it. While it is zero, from collinear points, the first nonzero turn takes its place.
-            var a = A[1] - A[0];
-            var b = A[2] - A[1];
+            var a = vertices[1] - vertices[0];
+            var b = vertices[2] - vertices[1];
             double crossProduct = a & b;
 
-            for (int i = 0; i < A.Length; i++)
+            for (int i = 0; i < vertices.Length; i++)
             {
                 // Neighbours wrap around, so the last vertex pairs with the first and every edge
                 // is checked.
-                int previousPoint = (i == 0) ? A.Length - 1 : i - 1;
-                int nextPoint = (i == A.Length - 1) ? 0 : i + 1;
+                int previousPoint = (i == 0) ? vertices.Length - 1 : i - 1;
+                int nextPoint = (i == vertices.Length - 1) ? 0 : i + 1;
 
-                var firstVector = A[i] - A[previousPoint];
-                var secondVector = A[nextPoint] - A[i];
+                var firstVector = vertices[i] - vertices[previousPoint];
+                var secondVector = vertices[nextPoint] - vertices[i];
 
                 var currentCrossProduct = firstVector & secondVector;
 
