@@ -10,7 +10,7 @@ namespace ConsoleApp1
         {
             this.vertices = vertices;
         }
-        public static Vector2D.Vector2D[] ReadVertex(int quantityVertices)
+        public static Vector2D.Vector2D[] ReadVertices(int quantityVertices)
         {
            
 
@@ -67,9 +67,9 @@ namespace ConsoleApp1
 
         public static bool CheckConcavity(int quantityVertices)
         {
-            Vector2D.Vector2D[] vertices = ReadVertex(quantityVertices);
+            Vector2D.Vector2D[] vertices = ReadVertices(quantityVertices);
 
-            bool check = true;
+            bool isConvex = true;
 
             // The turn at vertex 1 is the reference sign; every vertex's turn is compared against
             // it. While it is zero, from collinear points, the first nonzero turn takes its place.
@@ -99,13 +99,13 @@ namespace ConsoleApp1
                 if (currentCrossProduct * crossProduct < 0)
                 {
 
-                    check = false;
+                    isConvex = false;
 
                 }
 
             }
             // Returns true only if no turn opposed the reference.
-            return check;
+            return isConvex;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace ConsoleApp1
             Console.Write("Введите количество точек: ");
             int numToCheck = 0;
             string N;
-            bool checkConcavity;
+            bool isConvex;
             try
             {
                 // Repeats until the input parses as an int; the condition's TryParse sets the
@@ -30,8 +30,8 @@ namespace ConsoleApp1
 
                 // Counts below three throw inside CheckConcavity and are reported by the catch
                 // below.
-                checkConcavity = Polygon.CheckConcavity(numToCheck);
-                if (checkConcavity)
+                isConvex = Polygon.CheckConcavity(numToCheck);
+                if (isConvex)
                 {
                     Console.WriteLine("Выпуклый");
                 }
